@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfObjectProviderWithLinqToSql
+{
+    public partial class App : Application
+    {
+    }
+}
