@@ -32,5 +32,19 @@ namespace Northwind.Tests
                 customers.Where(c => c.CustomerID.StartsWith("A")).Select(c => c.CustomerID + " " + c.CompanyName + " " + c.City).OrderBy(s => s));
             Assert.Null(customers.Single(c => c.CustomerID == "ANTON").Fax);
         }
+
+        // Window1's SelectionChanged handler filters the `orders` query for the selected customer.
+        static string[] OrdersGridFor(string customerID)
+        {
+            var ordersQuery = (System.Data.Objects.ObjectQuery<Orders>)Provide("get_Orders");
+            return ordersQuery.Where(o => o.CustomerID == customerID).AsEnumerable().Select(o => o.CustomerID + " " + o.ShipName).OrderBy(s => s, StringComparer.Ordinal).ToArray();
+        }
+
+        [Fact]
+        public void OrdersGridShowsTheSelectedCustomersOrders()
+        {
+            Assert.Equal(new[] { "ALFKI Alfred's Futterkiste", "ALFKI Alfreds Futterkiste" }, OrdersGridFor("ALFKI"));
+            Assert.Equal(new[] { "ANTON Antonio Moreno Taquería" }, OrdersGridFor("ANTON"));
+        }
     }
 }

@@ -18,6 +18,11 @@ namespace Npgsql
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
             var command = new NpgsqlCommand();
+            // Entity Framework sets the value of each of the tree's parameters on the parameter of that name.
+            foreach (var parameter in commandTree.Parameters)
+            {
+                command.Parameters.Add(new NpgsqlParameter { ParameterName = parameter.Key });
+            }
             command.CommandText = new SqlGenerator(command).Generate(commandTree);
             return CreateCommandDefinition(command);
         }
@@ -84,6 +89,14 @@ namespace Npgsql
                 case DbExpressionKind.Project:
                     var project = (DbProjectExpression)expression;
                     return "SELECT " + Columns(project.Projection) + " FROM " + From(project.Input);
+                case DbExpressionKind.Filter:
+                    var filter = (DbFilterExpression)expression;
+                    return "SELECT * FROM " + From(filter.Input) + " WHERE " + Sql(filter.Predicate);
+                case DbExpressionKind.Equals:
+                    var comparison = (DbComparisonExpression)expression;
+                    return Sql(comparison.Left) + " = " + Sql(comparison.Right);
+                case DbExpressionKind.ParameterReference:
+                    return "@" + ((DbParameterReferenceExpression)expression).ParameterName;
                 case DbExpressionKind.Property:
                     var property = (DbPropertyExpression)expression;
                     return Sql(property.Instance) + "." + Quote(property.Property.Name);
