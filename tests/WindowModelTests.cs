@@ -27,6 +27,7 @@ namespace Northwind.Tests
         {
             var customers = ((IQueryable<Customers>)Provide("get_Customers")).ToList();
 
+            // The "A" customers are those that src/northwind.sql loads; the test of job 3 adds others.
             Assert.Equal(
                 new[] { "ALFKI Alfreds Futterkiste Berlin", "ANATR Ana Trujillo Emparedados y helados México D.F.", "ANTON Antonio Moreno Taquería México D.F." },
                 customers.Where(c => c.CustomerID.StartsWith("A")).Select(c => c.CustomerID + " " + c.CompanyName + " " + c.City).OrderBy(s => s));
@@ -45,6 +46,33 @@ namespace Northwind.Tests
         {
             Assert.Equal(new[] { "ALFKI Alfred's Futterkiste", "ALFKI Alfreds Futterkiste" }, OrdersGridFor("ALFKI"));
             Assert.Equal(new[] { "ANTON Antonio Moreno Taquería" }, OrdersGridFor("ANTON"));
+        }
+
+        [Fact]
+        public void SavedOrdersGetTheirNumbersFromTheStore()
+        {
+            // An id of this run's own, outside the "A" customers that src/northwind.sql loads.
+            var customerID = "Z" + (DateTime.Now.Ticks / 10000 % 10000).ToString("D4");
+            Context.AddToCustomers(Customers.CreateCustomers(customerID, "Zeta Trading"));
+            var first = Orders.CreateOrders(0);
+            first.CustomerID = customerID;
+            first.OrderDate = new DateTime(2026, 12, 13);
+            first.Freight = 12.5m;
+            var second = Orders.CreateOrders(0);
+            second.CustomerID = customerID;
+            second.ShipName = "Zeta Trading";
+            Context.AddToOrders(first);
+            Context.AddToOrders(second);
+
+            Context.SaveChanges();
+
+            Assert.NotEqual(0, first.OrderID);
+            Assert.NotEqual(first.OrderID, second.OrderID);
+            var stored = (System.Data.Objects.ObjectQuery<Orders>)Context.Orders.Where(o => o.CustomerID == customerID);
+            stored.MergeOption = System.Data.Objects.MergeOption.NoTracking;
+            Assert.Equal(
+                new[] { new { first.OrderID, first.OrderDate, first.Freight, first.ShipName }, new { second.OrderID, second.OrderDate, second.Freight, second.ShipName } },
+                stored.AsEnumerable().OrderBy(o => o.OrderID).Select(o => new { o.OrderID, o.OrderDate, o.Freight, o.ShipName }));
         }
     }
 }

@@ -80,7 +80,19 @@ namespace Npgsql
             this.command = command;
         }
 
-        public string Generate(DbCommandTree tree) => Sql(((DbQueryCommandTree)tree).Query);
+        public string Generate(DbCommandTree tree)
+        {
+            var insert = tree as DbInsertCommandTree;
+            if (insert == null)
+            {
+                return Sql(((DbQueryCommandTree)tree).Query);
+            }
+            var clauses = insert.SetClauses.Cast<DbSetClause>().ToList();
+            return "INSERT INTO " + From(insert.Target)
+                + " (" + string.Join(", ", clauses.Select(clause => Quote(((DbPropertyExpression)clause.Property).Property.Name))) + ")"
+                + " VALUES (" + string.Join(", ", clauses.Select(clause => Sql(clause.Value))) + ")"
+                + (insert.Returning == null ? "" : " RETURNING " + Columns(insert.Returning));
+        }
 
         string Sql(DbExpression expression)
         {
@@ -97,6 +109,10 @@ namespace Npgsql
                     return Sql(comparison.Left) + " = " + Sql(comparison.Right);
                 case DbExpressionKind.ParameterReference:
                     return "@" + ((DbParameterReferenceExpression)expression).ParameterName;
+                case DbExpressionKind.Constant:
+                    return "@" + command.Parameters.AddWithValue("p" + command.Parameters.Count, ((DbConstantExpression)expression).Value).ParameterName;
+                case DbExpressionKind.Null:
+                    return "NULL";
                 case DbExpressionKind.Property:
                     var property = (DbPropertyExpression)expression;
                     return Sql(property.Instance) + "." + Quote(property.Property.Name);
