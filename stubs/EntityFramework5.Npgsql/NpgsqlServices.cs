@@ -130,7 +130,7 @@ namespace Npgsql
             return (scan != null ? Quote(scan.Target.Name) : "(" + Sql(input.Expression) + ")") + " AS " + Quote(input.VariableName);
         }
 
-        // Entity Framework reads the columns by their position in the row type.
+        // Each column under the name of its place in the row type, as Entity Framework reads it.
         string Columns(DbExpression row)
         {
             var properties = ((RowType)row.ResultType.EdmType).Properties;
