@@ -30,6 +30,12 @@ namespace WpfObjectProviderWithLinqToSql
 
         void RadGridView1_SelectionChanged(object sender, Telerik.Windows.Controls.SelectionChangeEventArgs e)
         {
+            if (RadGridView1.SelectedItem == null)
+            {
+                // No customer is selected (cleared, or the items reloaded), so there are no orders to show.
+                this.RadGridView2.ItemsSource = null;
+                return;
+            }
             // Data is the query from get_Orders on the shared context resource, so this cast
             // depends on the XAML provider.
             var ordersQuery = (System.Data.Objects.ObjectQuery<Orders>)((System.Windows.Data.ObjectDataProvider)this.Grid.FindResource("orders")).Data;
