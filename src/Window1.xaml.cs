@@ -39,7 +39,7 @@ namespace WpfObjectProviderWithLinqToSql
             // Data is the query from get_Orders on the shared context resource, so this cast
             // depends on the XAML provider.
             var ordersQuery = (System.Data.Objects.ObjectQuery<Orders>)((System.Windows.Data.ObjectDataProvider)this.Grid.FindResource("orders")).Data;
-            var customerID = (((Customers)(RadGridView1.SelectedItem))).CustomerID;
+            var customerID = ((Customers)RadGridView1.SelectedItem).CustomerID;
             // The filter composes onto the query and runs when the grid enumerates it.
             this.RadGridView2.ItemsSource = ordersQuery.Where(o => o.CustomerID == customerID);
         }
