@@ -27,7 +27,7 @@ namespace Northwind.Tests
         {
             var customers = ((IQueryable<Customers>)Provide("get_Customers")).ToList();
 
-            // The "A" customers are those that src/northwind.sql loads; the test of job 3 adds others.
+            // The "A" customers are those that src/northwind.sql loads; SavedOrdersGetTheirNumbersFromTheStore adds others.
             Assert.Equal(
                 new[] { "ALFKI Alfreds Futterkiste Berlin", "ANATR Ana Trujillo Emparedados y helados México D.F.", "ANTON Antonio Moreno Taquería México D.F." },
                 customers.Where(c => c.CustomerID.StartsWith("A")).Select(c => c.CustomerID + " " + c.CompanyName + " " + c.City).OrderBy(s => s));
